@@ -22,7 +22,7 @@ public class AttendancePageTests
         WebForm form = await WebForm.Open("attendance.aspx");
         Assert.Contains("Attendance Percentage Report", form.Html);
         Assert.Contains("function display()", form.Html);
-        Assert.Equal(new[] { "Valrovan College of Engineering" }, form.Options("ddlcollege"));
+        Assert.Equal(new[] { "Valrovan College of Engineering*" }, form.Options("ddlcollege"));
         string today = DateTime.Today.ToString("d/MM/yyyy");
         Assert.Equal(today, form.Value("txtFromDate"));
         Assert.Equal(today, form.Value("txtToDate"));

@@ -32,7 +32,11 @@ public sealed class WebForm
     {
         var posted = new Dictionary<string, string>(fields);
         foreach (var (name, value) in changes)
-            if (value == null) posted.Remove(Field(name)); else posted[Field(name)] = value;
+        {
+            // A ticked box posts its value, as a browser's does.
+            Match box = Regex.Match(Html, $"type=\"checkbox\" name=\"{Regex.Escape(Field(name))}\"[^>]*value=\"([^\"]*)\"");
+            if (value == null) posted.Remove(Field(name)); else posted[Field(name)] = value == "on" && box.Success ? box.Groups[1].Value : value;
+        }
         if (Regex.IsMatch(Html, $"type=\"submit\" name=\"{Regex.Escape(Field(target))}\""))
             posted[Field(target)] = "x";
         else
@@ -65,8 +69,12 @@ public sealed class WebForm
     {
         Match select = Regex.Match(Html, $"<select[^>]*id=\"ctl00_MainContent_{id}\"[^>]*>(.*?)</select>", RegexOptions.Singleline);
         if (select.Success)
-            return Regex.Matches(select.Groups[1].Value, "<option( selected=\"selected\")?[^>]*>([^<]*)</option>")
-                .Select(m => m.Groups[2].Value + (m.Groups[1].Success ? "*" : "")).ToList();
+        {
+            // A list that marks no option shows its first one as chosen.
+            var options = Regex.Matches(select.Groups[1].Value, "<option( selected=\"selected\")?[^>]*>([^<]*)</option>");
+            bool marked = options.Any(m => m.Groups[1].Success);
+            return options.Select((m, i) => m.Groups[2].Value + (m.Groups[1].Success || !marked && i == 0 ? "*" : "")).ToList();
+        }
         return Regex.Matches(Html, $"<input id=\"ctl00_MainContent_{id}_\\d+\"[^>]*?( checked=\"checked\")?[^>]*/><label[^>]*>([^<]*)</label>")
             .Select(m => WebUtility.HtmlDecode(m.Groups[2].Value) + (m.Groups[1].Success ? "*" : "")).ToList();
     }
