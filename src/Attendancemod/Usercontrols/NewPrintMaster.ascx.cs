@@ -22,7 +22,8 @@ public partial class usercontrols_newprintmaster_ascx : UserControl
         foreach (string heading in headings)
             html.Append("<div><b>").Append(HttpUtility.HtmlEncode(heading)).Append("</b></div>");
         html.Append("<table border=\"1\" style=\"border-collapse: collapse; margin: 10px auto;\">");
-        AppendRow(html, "th", grid.HeaderRow);
+        if (grid.HeaderRow != null)
+            AppendRow(html, "th", grid.HeaderRow);
         foreach (GridViewRow row in grid.Rows)
             AppendRow(html, "td", row);
         copy.Text = html.Append("</table></div>").ToString();
