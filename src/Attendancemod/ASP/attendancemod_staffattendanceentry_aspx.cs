@@ -10,18 +10,16 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public attendancemod_staffattendanceentry_aspx() {
-            string[] dependencies;
             this.AppRelativeVirtualPath = "~/AttendanceMOD/staffattendanceentry.aspx";
             if ((global::ASP.attendancemod_staffattendanceentry_aspx.@__initialized == false)) {
                 global::ASP.attendancemod_staffattendanceentry_aspx.@__stringResource = this.ReadStringResource();
-                dependencies = new string[6];
-                dependencies[0] = "~/AttendanceMOD/staffattendanceentry.aspx";
-                dependencies[1] = "~/AttendanceMOD/AttendanceSubSiteMaster.master";
-                dependencies[2] = "~/AttendanceMOD/AttendanceSubSiteMaster.master.cs";
-                dependencies[3] = "~/AttendanceMOD/staffattendanceentry.aspx.cs";
-                dependencies[4] = "~/Usercontrols/PrintMaster.ascx";
-                dependencies[5] = "~/Usercontrols/PrintMaster.ascx.cs";
-                global::ASP.attendancemod_staffattendanceentry_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                global::ASP.attendancemod_staffattendanceentry_aspx.@__fileDependencies = this.GetWrappedFileDependencies(new string[] {
+                            "~/AttendanceMOD/staffattendanceentry.aspx",
+                            "~/AttendanceMOD/AttendanceSubSiteMaster.master",
+                            "~/AttendanceMOD/AttendanceSubSiteMaster.master.cs",
+                            "~/AttendanceMOD/staffattendanceentry.aspx.cs",
+                            "~/Usercontrols/PrintMaster.ascx",
+                            "~/Usercontrols/PrintMaster.ascx.cs"});
                 global::ASP.attendancemod_staffattendanceentry_aspx.@__initialized = true;
             }
             this.Server.ScriptTimeout = 30000000;
@@ -259,12 +257,12 @@ namespace ASP {
             AjaxControlToolkit.FilteredTextBoxExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
             this.txtFromDate_FilteredTextBoxExtender = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "txtFromDate_FilteredTextBoxExtender";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "txtFromDate_FilteredTextBoxExtender";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = "/";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtFromDate";
+            @__ctrl.TargetControlID = "txtFromDate";
             return @__ctrl;
         }
         
@@ -273,10 +271,10 @@ namespace ASP {
             AjaxControlToolkit.CalendarExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.CalendarExtender();
             this.calfromdate = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "calfromdate";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtFromDate";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "calfromdate";
+            @__ctrl.TargetControlID = "txtFromDate";
             @__ctrl.Format = "dd/MM/yyyy";
             return @__ctrl;
         }
@@ -410,10 +408,10 @@ namespace ASP {
             AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PopupControlExtender1";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txthour";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "PopupControlExtender1";
+            @__ctrl.TargetControlID = "txthour";
             @__ctrl.PopupControlID = "phour";
             @__ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return @__ctrl;
@@ -539,10 +537,10 @@ namespace ASP {
             AjaxControlToolkit.PopupControlExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.PopupControlExtender();
             this.PopupControlExtender2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "PopupControlExtender2";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtstaff";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "PopupControlExtender2";
+            @__ctrl.TargetControlID = "txtstaff";
             @__ctrl.PopupControlID = "pstaff";
             @__ctrl.Position = AjaxControlToolkit.PopupControlPopupPosition.Bottom;
             return @__ctrl;
@@ -671,10 +669,10 @@ namespace ASP {
             AjaxControlToolkit.ModalPopupExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.ModalPopupExtender();
             this.modalPopup = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "modalPopup";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "UpdateProgress1";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "modalPopup";
+            @__ctrl.TargetControlID = "UpdateProgress1";
             @__ctrl.PopupControlID = "UpdateProgress1";
             return @__ctrl;
         }
@@ -706,18 +704,18 @@ namespace ASP {
             FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.FpSpread();
             this.FpSpread2 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FpSpread2";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderColor = System.Drawing.Color.Black;
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "cur";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.Control)(@__ctrl)).Visible = false;
-            @__ctrl.VerticalScrollBarPolicy = ((FarPoint.Web.Spread.ScrollBarPolicy)(2));
-            @__ctrl.HorizontalScrollBarPolicy = ((FarPoint.Web.Spread.ScrollBarPolicy)(2));
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "FpSpread2";
+            @__ctrl.BorderColor = System.Drawing.Color.Black;
+            @__ctrl.CssClass = "cur";
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(200D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(400D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Visible = false;
+            @__ctrl.VerticalScrollBarPolicy = FarPoint.Web.Spread.ScrollBarPolicy.Never;
+            @__ctrl.HorizontalScrollBarPolicy = FarPoint.Web.Spread.ScrollBarPolicy.Never;
             @__ctrl.ShowHeaderSelection = false;
             this.@__BuildControl__control6(@__ctrl.CommandBar);
             this.@__BuildControl__control7(@__ctrl.Sheets);
@@ -887,12 +885,12 @@ namespace ASP {
             FarPoint.Web.Spread.FpSpread @__ctrl;
             @__ctrl = new FarPoint.Web.Spread.FpSpread();
             this.spread_sliplist = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "spread_sliplist";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderColor = System.Drawing.Color.Black;
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(700D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ID = "spread_sliplist";
+            @__ctrl.BorderColor = System.Drawing.Color.Black;
+            @__ctrl.BorderStyle = System.Web.UI.WebControls.BorderStyle.Solid;
+            @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(700D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.CommandBar.Visible = false;
             @__ctrl.ShowHeaderSelection = false;
             this.@__BuildControl__control11(@__ctrl.CommandBar);
